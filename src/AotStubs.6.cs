@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// invoker uses they exist to hold on to.
     /// </summary>
     [UnityEngine.Scripting.PreserveAttribute()]
-    public class AotStubs 
+    public partial class AotStubs 
     { 
 
         /// <summary>
