@@ -680,8 +680,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		}
 
 		/// <summary>
-		/// Only the bool conversion is referenced for BaseInputModule in this method. Its == and !=
-		/// are not named here.
+		/// Only the bool conversion is referenced for BaseInputModule in this method.
 		/// </summary>
 		[Preserve]
 		public static void UnityEngine_EventSystems_BaseInputModule_op_Implicit()
@@ -692,6 +691,28 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (bool)value1;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			invoker.Invoke(default, value1);
+			invoker.Invoke(default);
+		}
+
+		[Preserve]
+		public static void UnityEngine_EventSystems_BaseInputModule_op_Equality()
+		{
+			UnityEngine.Object value1 = default;
+			UnityEngine.Object value2 = default;
+			_ = value1 == value2;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, value1, value2);
+			invoker.Invoke(default);
+		}
+
+		[Preserve]
+		public static void UnityEngine_EventSystems_BaseInputModule_op_Inequality()
+		{
+			UnityEngine.Object value1 = default;
+			UnityEngine.Object value2 = default;
+			_ = value1 != value2;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, value1, value2);
 			invoker.Invoke(default);
 		}
 	}

@@ -824,5 +824,30 @@ namespace Unity.VisualScripting.Generated.Aot
                 invoker2.Invoke(null);
             }
         }
+         
+        [Preserve]
+        public static void UnityEngine_Material_op_Implicit()
+        {
+            {
+                UnityEngine.Object value0 = default;
+                var value1 = (bool)value0;
+                var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+                var value2 = invoker0.Invoke(null, value0);
+                invoker0.Invoke(null);
+            }
+        }
+         
+        [Preserve]
+        public static void UnityEngine_Material_op_Equality()
+        {
+            {
+                UnityEngine.Object value0 = default;
+                UnityEngine.Object value1 = default;
+                var value2 = value0 == value1;
+                var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                var value3 = invoker1.Invoke(null, value0, value1);
+                invoker1.Invoke(null);
+            }
+        }
     }
 }

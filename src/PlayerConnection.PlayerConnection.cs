@@ -6,6 +6,16 @@ namespace Unity.VisualScripting.Generated.Aot
     //For safe AOT compiling, one needs to use Invoker classes.
     public partial class AotStubs
     {
+		[UnityEngine.Scripting.Preserve]
+		public static void UnityEngine_Networking_PlayerConnection_PlayerConnection_op_Implicit()
+		{
+			Object a = null;
+			var result = (bool)a;
+			var invoker1674784844 = new StaticFunctionInvoker<Object, bool>(default(System.Reflection.MethodInfo));
+			Object arg01674784844 = null;
+			invoker1674784844.Invoke(null, arg01674784844);
+			invoker1674784844.Invoke(null);
+        }
 		/// <summary>
 		/// Preserve keeps this method through managed code stripping even though nothing calls it.
 		/// The body only has to be compiled, never run, so the ahead-of-time compiler emits the

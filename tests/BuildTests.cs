@@ -13,6 +13,6 @@ public class BuildTests
         var stubs = typeof(AotStubs).GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly);
 
         Assert.All(stubs, stub => Assert.True(stub.IsDefined(typeof(PreserveAttribute), false), stub.Name));
-        Assert.Equal(635, stubs.Length);
+        Assert.Equal(640, stubs.Length);
     }
 }
