@@ -6,6 +6,7 @@ using System.Reflection;
 
 namespace UnityEngine
 {
+#pragma warning disable CS0660, CS0661 // the operators are what src/ uses; Equals and GetHashCode stay the base ones
     public class Object
     {
         public static implicit operator bool(Object exists) => !ReferenceEquals(exists, null);
