@@ -785,7 +785,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
          
         /// <summary>
-        /// AudioMixerSnapshot stubs: the last set in this class, built the same way as the rest.
+        /// AudioMixerSnapshot stubs, built the same way as the rest.
         /// </summary>
         [Preserve]
         public static void UnityEngine_Audio_AudioMixerSnapshot_op_Implicit()
